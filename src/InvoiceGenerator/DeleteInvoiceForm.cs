@@ -99,8 +99,6 @@ namespace InvoiceGenerator
         public DeleteInvoiceForm()
         {
             InitializeComponent();
-            if (_Application.Data.Flag && _Application.Data.R.NextDouble() >= .95)
-                cbOverrideTax.Text = "checkbox";
             Clear();
         }
 
@@ -128,7 +126,6 @@ namespace InvoiceGenerator
 
         private void btDelete_Click(object sender, EventArgs e)
         {
-            bool flag = _Application.Data.Flag && _Application.Data.R.NextDouble() < .95;
             Data.DataDataContext db = new Data.DataDataContext();
             int? newID = _rid;
             // The invoice's rows are deleted before the invoice itself, using the row ids gathered
@@ -138,14 +135,7 @@ namespace InvoiceGenerator
             invoiceid = (int)newID;
             if (newID != 0 && newID != null)
             {
-                if (flag)
-                {
-                    lbSuccess.Text = "Record deleted successfully with id :" + newID.ToString() + ".";
-                }
-                else
-                {
-                    lbSuccess.Text = "Record deleted successfully.";
-                }
+                lbSuccess.Text = "Record deleted successfully with id :" + newID.ToString() + ".";
             }
         }
 
@@ -157,7 +147,6 @@ namespace InvoiceGenerator
         public void Fetch()
         {
             Data.DataDataContext db = new Data.DataDataContext();
-            bool flag = _Application.Data.Flag && _Application.Data.R.NextDouble() < .95;
             var dbCol = db.PR_Invoice_SelectByPK(_rid).FirstOrDefault();
             tbName.Text = dbCol.Name;
             tbInvoiceId.Text = dbCol.Id.ToString();
@@ -178,7 +167,7 @@ namespace InvoiceGenerator
             tbDownPayment.Text = dbCol.DownPaymemt.Value.ToString("#.##");
             tbFreightCharge.Text = dbCol.FreightCharge.Value.ToString("#.##");
             cbCustomerId.Text = dbCol.CustomerId.Value.ToString();
-            tbTotal.Text = dbCol.Total.ToString("#.##");
+            tbInvoiceTotal.Text = dbCol.Total.ToString("#.##");
             cbInactive.Checked = false;
             cbRemove.Checked = false;
             lbSuccess.Text = "No Entry";
@@ -187,7 +176,7 @@ namespace InvoiceGenerator
             // Part numbers are added in the same order as the entries in c, so a cbPartNo index
             // also indexes c.
             PopulatePartNo();
-            cbCustomerId.SelectedValue = dbCol.CustomerId.Value.ToString();
+            cbCustomerId.SelectedValue = dbCol.CustomerId.Value;
             cbPartNo.SelectedIndex = -1;
             freightcharge = dbCol.FreightCharge.Value;
             downpayment = dbCol.DownPaymemt.Value;
@@ -223,7 +212,7 @@ namespace InvoiceGenerator
             freightcharge = 0;
             downpayment = 0;
             tax = 0;
-            tbTotal.Text = "";
+            tbInvoiceTotal.Text = "";
         }
 
         /// <summary>
@@ -288,8 +277,8 @@ namespace InvoiceGenerator
             }
         }
         /// <summary>
-        /// Rebuilds the grid and the running totals from the stored rows. InventoryId is used
-        /// directly as a position in c, so it must fall inside that list. Tax per line is rate /
+        /// Rebuilds the grid and the running totals from the stored rows. Each row's part is the
+        /// entry of c whose id equals its InventoryId. Tax per line is rate /
         /// 100 * quantity * price, and only for taxable parts. For example, rate 8, quantity 3 and
         /// price 2.50 give a line of 7.50 and tax of 0.60.
         /// </summary>
@@ -309,13 +298,13 @@ namespace InvoiceGenerator
             {
                 Data.DataDataContext db1 = new Data.DataDataContext();
                 var dbCol = db1.PR_InvoiceRow_SelectByPK(dbRow.Id).FirstOrDefault();
-                object[] rows = (object[])c[dbCol.InventoryId.Value];
+                object[] rows = c.Cast<object[]>().First(part => (int)part[0] == dbCol.InventoryId.Value);
                 // The price is rounded to two decimals as text and then parsed back, so line
                 // totals use the rounded price.
                 string itemPrice = ((float)rows[5]).ToString("#.##");
                 string description = rows[4].ToString();
                 rowns.Add(dbCol.Id);
-                object[] item = (object[])c[dbCol.InventoryId.Value];
+                object[] item = rows;
                 string[] row = new string[] { (++rowno).ToString(), ((int)item[0]).ToString(), (string)item[1], description, dbCol.Quantity.Value.ToString(), itemPrice, (dbCol.Quantity.Value * double.Parse(itemPrice)).ToString("#.##") };
                 dvGrid.Rows.Add(row);
                 tax += ((bool)item[2]) ? (float)item[3] / 100d * (dbCol.Quantity.Value * double.Parse(itemPrice)) : 0;
@@ -327,10 +316,12 @@ namespace InvoiceGenerator
 
         #region item add, edit, delete
         /// <summary>
-        /// Reads every inventory item into c and its part number into cbPartNo, in matching order.
+        /// Refills c with every inventory item and cbPartNo with its part number, in matching order.
         /// </summary>
         private void PopulatePartNo()
         {
+            c.Clear();
+            cbPartNo.Items.Clear();
             Data.DataDataContext db = new Data.DataDataContext();
             var dbCol = db.PR_Inventory_SelectAll();
             foreach (var item in dbCol)
@@ -365,7 +356,7 @@ namespace InvoiceGenerator
             object[] item = (object[])c[cbPartNo.SelectedIndex];
             double old = double.Parse(dvGrid.Rows[rid].Cells[6].Value.ToString());
             double newt = int.Parse(tbQuantity.Text) * double.Parse(tbPrice.Text);
-            string[] row = new string[] { (rid + 1).ToString(), ((int)item[0]).ToString(), (string)item[1], tbDescription.Text, tbQuantity.Text, tbPrice.Text, newt.ToString() };
+            string[] row = new string[] { (string)dvGrid.Rows[rid].Cells[0].Value, ((int)item[0]).ToString(), (string)item[1], tbDescription.Text, tbQuantity.Text, tbPrice.Text, newt.ToString() };
             dvGrid.Rows.RemoveAt(rid);
             dvGrid.Rows.Insert(rid, row);
             tax += ((bool)item[2]) ? (float)item[3] / 100d * (newt - old) : 0;
@@ -375,7 +366,8 @@ namespace InvoiceGenerator
 
         /// <summary>
         /// Removes row rid and subtracts its old line total, using the selected part's tax rate.
-        /// Later rows keep their row numbers in column 0.
+        /// Later rows keep their row numbers in column 0, so rid is the grid position of the row,
+        /// not that number.
         /// </summary>
         private void DeleteItem(int rid)
         {
@@ -424,7 +416,8 @@ namespace InvoiceGenerator
         private void CreateInvoiceForm_Load(object sender, EventArgs e)
         {
             this.customerTableAdapter.Fill(this.invoiceappDataSet2.Customer);
-
+            cbCustomerId.Text = "";
+            tbName.Text = "";
         }
 
         private void fillByQToolStripButton_Click(object sender, EventArgs e)
@@ -476,7 +469,7 @@ namespace InvoiceGenerator
             if (cbPartNo.Text != "")
             {
                 object[] rows = (object[])c[cbPartNo.SelectedIndex];
-                cbPartNo.Text = rows[2].ToString();
+                cbPartNo.Text = rows[1].ToString();
                 tbPrice.Text = ((float)rows[5]).ToString("#.##");
                 tbDescription.Text = rows[4].ToString();
             }
@@ -507,12 +500,12 @@ namespace InvoiceGenerator
 
         private void btEditItem_Click(object sender, EventArgs e)
         {
-            EditItem(int.Parse((string)dvGrid.SelectedRows[0].Cells[0].Value) - (_Application.Data.Flag && _Application.Data.R.NextDouble() < .95 ? 1 : 0));
+            EditItem(dvGrid.SelectedRows[0].Index);
         }
 
         private void btDeleteItem_Click(object sender, EventArgs e)
         {
-            DeleteItem(int.Parse((string)dvGrid.SelectedRows[0].Cells[0].Value) - (_Application.Data.Flag && _Application.Data.R.NextDouble() < .95 ? 1 : 0));
+            DeleteItem(dvGrid.SelectedRows[0].Index);
         }
 
         private void btClear_Click_1(object sender, EventArgs e)
