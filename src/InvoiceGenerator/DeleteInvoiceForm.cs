@@ -81,8 +81,8 @@ namespace InvoiceGenerator
         public System.Collections.ArrayList c = new System.Collections.ArrayList();
         #region global param
         /// <summary>
-        /// Database ids of the invoice rows loaded by FetchRows. DeleteRowns walks this list, so it
-        /// stays null until an invoice has been fetched.
+        /// Database ids of the invoice rows loaded by FetchRows; null until an invoice has been
+        /// fetched.
         /// </summary>
         private System.Collections.ArrayList rowns;
         private int invoiceid;
@@ -128,8 +128,7 @@ namespace InvoiceGenerator
         {
             Data.DataDataContext db = new Data.DataDataContext();
             int? newID = _rid;
-            // The invoice's rows are deleted before the invoice itself, using the row ids gathered
-            // by the last Fetch.
+            // The invoice's rows are deleted before the invoice itself.
             DeleteRowns();
             db.PR_Invoice_DeleteByPK(newID);
             invoiceid = (int)newID;
@@ -140,14 +139,20 @@ namespace InvoiceGenerator
         }
 
         /// <summary>
-        /// Loads the invoice header for _rid and then its rows. FirstOrDefault gives null for an
-        /// unknown id, and each .Value throws when that column is null, so the id must exist and
-        /// these columns must be filled.
+        /// Loads the invoice header for _rid and then its rows. An unknown id clears the form and
+        /// sets _rid to 0, so Delete then acts on nothing. Each .Value throws when that column is
+        /// null, so these columns must be filled.
         /// </summary>
         public void Fetch()
         {
             Data.DataDataContext db = new Data.DataDataContext();
             var dbCol = db.PR_Invoice_SelectByPK(_rid).FirstOrDefault();
+            if (dbCol == null)
+            {
+                Clear();
+                _rid = 0;
+                return;
+            }
             tbName.Text = dbCol.Name;
             tbInvoiceId.Text = dbCol.Id.ToString();
             cbCustomerId.Text = dbCol.CustomerId.ToString();
@@ -266,11 +271,11 @@ namespace InvoiceGenerator
         }
 
         /// <summary>
-        /// Deletes each row id collected by FetchRows, one data context per call.
+        /// Deletes each stored row of invoice _rid, one data context per call.
         /// </summary>
         private void DeleteRowns()
         {
-            foreach (int rid in rowns)
+            foreach (int rid in new Data.DataDataContext().PR_InvoiceRow_SelectByInvoicePK(_rid).Select(row => row.Id).ToList())
             {
                 Data.DataDataContext db = new Data.DataDataContext();
                 db.PR_InvoiceRow_DeleteByPK(rid);
@@ -293,7 +298,7 @@ namespace InvoiceGenerator
             Data.DataDataContext db = new Data.DataDataContext();
             var dbCollist = (from cl in db.PR_InvoiceRow_SelectByInvoicePK(newID)
                              select cl).ToList();
-            rowcount = dbCollist.Count;
+            rowcount = 0;
             foreach (var dbRow in dbCollist)
             {
                 Data.DataDataContext db1 = new Data.DataDataContext();
@@ -476,12 +481,13 @@ namespace InvoiceGenerator
         }
 
         /// <summary>
-        /// The line total is recomputed on every keystroke. Quantity text must parse as an integer
-        /// and tbPrice as a double, or this throws.
+        /// The line total is recomputed on every keystroke, and left empty while either box is
+        /// empty. Otherwise quantity text must parse as an integer and tbPrice as a double, or this
+        /// throws.
         /// </summary>
         private void tbQuantity_TextChanged(object sender, EventArgs e)
         {
-            if (tbQuantity.Text == "")
+            if (tbQuantity.Text == "" || tbPrice.Text == "")
             {
                 tbTotal.Text = "";
             }
@@ -500,12 +506,14 @@ namespace InvoiceGenerator
 
         private void btEditItem_Click(object sender, EventArgs e)
         {
-            EditItem(dvGrid.SelectedRows[0].Index);
+            if (dvGrid.SelectedRows.Count > 0 && !dvGrid.SelectedRows[0].IsNewRow)
+                EditItem(dvGrid.SelectedRows[0].Index);
         }
 
         private void btDeleteItem_Click(object sender, EventArgs e)
         {
-            DeleteItem(dvGrid.SelectedRows[0].Index);
+            if (dvGrid.SelectedRows.Count > 0 && !dvGrid.SelectedRows[0].IsNewRow)
+                DeleteItem(dvGrid.SelectedRows[0].Index);
         }
 
         private void btClear_Click_1(object sender, EventArgs e)
@@ -515,11 +523,11 @@ namespace InvoiceGenerator
 
         /// <summary>
         /// Copies the selected row into the entry fields so Edit Item and Delete Item act on it.
-        /// Column 0 holds the 1-based row number.
+        /// Column 0 holds the 1-based row number. The empty new-row line at the bottom is skipped.
         /// </summary>
         private void dvGrid_SelectionChanged(object sender, EventArgs e)
         {
-            if (dvGrid.SelectedRows.Count > 0)
+            if (dvGrid.SelectedRows.Count > 0 && !dvGrid.SelectedRows[0].IsNewRow)
             {
                 int rpart = int.Parse((string)dvGrid.SelectedRows[0].Cells[0].Value);
                 cbPartNo.Text = (string)dvGrid.SelectedRows[0].Cells[2].Value;

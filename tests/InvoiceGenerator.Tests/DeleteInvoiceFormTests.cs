@@ -56,6 +56,13 @@ namespace InvoiceGenerator.Tests
             Assert.Equal(new[] { "3", parts[0].ToString(), "T-" + invoice, "Taxed part", "2", "2.5", "5" }, rows[2]);
             Assert.Equal("2", Text("tbTax"));
             Assert.Equal("34.5", Text("tbInvoiceTotal"));
+
+            // An unknown id empties the form, and Delete then deletes nothing.
+            Retrieve(invoice + 1);
+            Assert.Equal("", Text("tbInvoiceNo"));
+            Assert.Empty(GridRows());
+            Click("btDelete");
+            Assert.Equal("No Entry", Text("lbSuccess"));
         }
 
         [Fact]
@@ -63,12 +70,23 @@ namespace InvoiceGenerator.Tests
         {
             int invoice = InsertInvoice(out _, out _);
             Start();
+            Click("btDelete");
+            Assert.Equal("No Entry", Text("lbSuccess"));
             Retrieve(invoice);
             Click("btDelete");
 
             Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM Invoice WHERE Id = @p0", invoice));
             Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM InvoiceRow WHERE InvoiceId = @p0", invoice));
             Assert.Equal("Record deleted successfully with id :" + invoice + ".", Text("lbSuccess"));
+
+            // A caller that sets RecordId without Fetch deletes that invoice's rows, not the shown ones.
+            int shown = InsertInvoice(out _, out _);
+            int other = InsertInvoice(out _, out _);
+            Retrieve(shown);
+            form.RecordId = other;
+            Click("btDelete");
+            Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM Invoice WHERE Id = @p0", other));
+            Assert.Equal(3L, Scalar("SELECT COUNT(*) FROM InvoiceRow WHERE InvoiceId = @p0", shown));
         }
 
         [Fact]
@@ -130,6 +148,8 @@ namespace InvoiceGenerator.Tests
         {
             int invoice = InsertInvoice(out _, out int[] parts);
             Start();
+            Get<TextBox>("tbQuantity").Text = "3";
+            Assert.Equal("", Text("tbTotal"));
             var partNo = Get<ComboBox>("cbPartNo");
             partNo.SelectedIndex = partNo.Items.IndexOf("T-" + invoice);
             Assert.Equal("T-" + invoice, Text("cbPartNo"));
@@ -159,6 +179,14 @@ namespace InvoiceGenerator.Tests
             Assert.Equal(new[] { "2", "4", "5" }, new[] { rows[0][0], rows[0][4], rows[0][6] });
             Assert.Equal(new[] { "3", "4", "10" }, new[] { rows[1][0], rows[1][4], rows[1][6] });
             Assert.Equal("1.6", Text("tbTax"));
+            Assert.Equal("31.6", Text("tbInvoiceTotal"));
+
+            // The empty line at the bottom is no item: choosing it, Edit Item and Delete Item leave
+            // the grid as it is.
+            SelectRow(2);
+            Click("btEditItem");
+            Click("btDeleteItem");
+            Assert.Equal(2, GridRows().Length);
             Assert.Equal("31.6", Text("tbInvoiceTotal"));
         }
 
