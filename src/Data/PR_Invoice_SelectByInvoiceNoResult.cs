@@ -58,11 +58,9 @@ namespace Data
             }
             set
             {
-                int? nullable = this._CustomerId;
-                int? nullable2 = value;
-                // Nullable equality needs both checks: comparing only GetValueOrDefault would
-                // treat null and 0 as equal and skip assigning null over a stored 0.
-                if ((((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) ? 0 : 1) != 0)
+                // Nullable != compares HasValue as well as the value, so null over a stored 0 is
+                // still written.
+                if (this._CustomerId != value)
                 {
                     this._CustomerId = value;
                 }
@@ -96,9 +94,7 @@ namespace Data
             }
             set
             {
-                int? nullable = this._InvoiceNo;
-                int? nullable2 = value;
-                if ((((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) ? 0 : 1) != 0)
+                if (this._InvoiceNo != value)
                 {
                     this._InvoiceNo = value;
                 }
@@ -114,11 +110,9 @@ namespace Data
             }
             set
             {
-                DateTime? nullable = this._InvoiceDate;
-                DateTime? nullable2 = value;
                 // Assigns when exactly one side is null, or both have values that differ; two
                 // nulls count as equal and leave the field untouched.
-                if ((nullable.HasValue != nullable2.HasValue) || (nullable.HasValue && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+                if (this._InvoiceDate != value)
                 {
                     this._InvoiceDate = value;
                 }
@@ -134,9 +128,7 @@ namespace Data
             }
             set
             {
-                int? nullable = this._CustomerPO;
-                int? nullable2 = value;
-                if ((((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) ? 0 : 1) != 0)
+                if (this._CustomerPO != value)
                 {
                     this._CustomerPO = value;
                 }
@@ -172,11 +164,9 @@ namespace Data
             }
             set
             {
-                double? nullable = this._FreightCharge;
-                double? nullable2 = value;
                 // A NaN freight charge never compares equal to itself, so assigning NaN over NaN
                 // still passes this check and writes the field.
-                if ((((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) ? 0 : 1) != 0)
+                if (this._FreightCharge != value)
                 {
                     this._FreightCharge = value;
                 }
@@ -192,9 +182,7 @@ namespace Data
             }
             set
             {
-                DateTime? nullable = this._PostDate;
-                DateTime? nullable2 = value;
-                if ((nullable.HasValue != nullable2.HasValue) || (nullable.HasValue && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault())))
+                if (this._PostDate != value)
                 {
                     this._PostDate = value;
                 }
@@ -215,9 +203,7 @@ namespace Data
             }
             set
             {
-                float? nullable = this._Tax;
-                float? nullable2 = value;
-                if ((((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) ? 0 : 1) != 0)
+                if (this._Tax != value)
                 {
                     this._Tax = value;
                 }
@@ -237,9 +223,7 @@ namespace Data
             }
             set
             {
-                float? nullable = this._DownPaymemt;
-                float? nullable2 = value;
-                if ((((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)) ? 0 : 1) != 0)
+                if (this._DownPaymemt != value)
                 {
                     this._DownPaymemt = value;
                 }
