@@ -25,7 +25,7 @@ namespace InvoiceGenerator
         private System.Windows.Forms.CheckBox cbInactive;
         private System.Windows.Forms.CheckBox cbRemove;
         private System.Windows.Forms.Button btDelete;
-        private System.Windows.Forms.Button tbClear;
+        private System.Windows.Forms.Button btClearAll;
         private System.Windows.Forms.Label lbSuccess;
         private System.Windows.Forms.ComboBox cbCustomerId;
         private invoiceappDataSet2 invoiceappDataSet2;
@@ -78,13 +78,13 @@ namespace InvoiceGenerator
         /// Taxrate, Description, SalePrice }, and the rest of the form reads these by position 0 to
         /// 5.
         /// </summary>
-        public System.Collections.ArrayList c = new System.Collections.ArrayList();
+        public System.Collections.ArrayList inventory = new System.Collections.ArrayList();
         #region global param
         /// <summary>
         /// Database ids of the invoice rows loaded by FetchRows; null until an invoice has been
         /// fetched.
         /// </summary>
-        private System.Collections.ArrayList rowns;
+        private System.Collections.ArrayList rowIds;
         private int invoiceid;
         private int rowno;
         private double tax;
@@ -129,7 +129,7 @@ namespace InvoiceGenerator
             Data.DataDataContext db = new Data.DataDataContext();
             int? newID = _rid;
             // The invoice's rows are deleted before the invoice itself.
-            DeleteRowns();
+            DeleteRows();
             db.PR_Invoice_DeleteByPK(newID);
             invoiceid = (int)newID;
             if (newID != 0 && newID != null)
@@ -156,15 +156,15 @@ namespace InvoiceGenerator
             tbName.Text = dbCol.Name;
             tbInvoiceId.Text = dbCol.Id.ToString();
             cbCustomerId.Text = dbCol.CustomerId.ToString();
-            string myDateString = "MM/dd/yyyy";
-            tbInvoiceDate.Text = dbCol.InvoiceDate.Value.ToString(myDateString);
+            string dateFormat = "MM/dd/yyyy";
+            tbInvoiceDate.Text = dbCol.InvoiceDate.Value.ToString(dateFormat);
             tbInvoiceNo.Text = dbCol.InvoiceNo.Value.ToString();
             cbTerms.Text = (dbCol.Terms).ToString();
             // "#.##" drops trailing zeros and prints nothing for zero: 3.456 shows as "3.46", 12.5
             // as "12.5", 0 as "".
             tbTax.Text = dbCol.Tax.Value.ToString("#.##");
             tbCustomerPO.Text = dbCol.CustomerPO.Value.ToString("#.##");
-            tbPostDate.Text = dbCol.PostDate.Value.ToString(myDateString);
+            tbPostDate.Text = dbCol.PostDate.Value.ToString(dateFormat);
             cbPartNo.Items.Clear();
             CreateGrid();
             ClearItemEntry();
@@ -178,8 +178,8 @@ namespace InvoiceGenerator
             lbSuccess.Text = "No Entry";
 
             invoiceid = _rid;
-            // Part numbers are added in the same order as the entries in c, so a cbPartNo index
-            // also indexes c.
+            // Part numbers are added in the same order as the entries in inventory, so a cbPartNo
+            // index also indexes inventory.
             PopulatePartNo();
             cbCustomerId.SelectedValue = dbCol.CustomerId.Value;
             cbPartNo.SelectedIndex = -1;
@@ -273,7 +273,7 @@ namespace InvoiceGenerator
         /// <summary>
         /// Deletes each stored row of invoice _rid, one data context per call.
         /// </summary>
-        private void DeleteRowns()
+        private void DeleteRows()
         {
             foreach (int rid in new Data.DataDataContext().PR_InvoiceRow_SelectByInvoicePK(_rid).Select(row => row.Id).ToList())
             {
@@ -283,7 +283,7 @@ namespace InvoiceGenerator
         }
         /// <summary>
         /// Rebuilds the grid and the running totals from the stored rows. Each row's part is the
-        /// entry of c whose id equals its InventoryId. Tax per line is rate /
+        /// entry of inventory whose id equals its InventoryId. Tax per line is rate /
         /// 100 * quantity * price, and only for taxable parts. For example, rate 8, quantity 3 and
         /// price 2.50 give a line of 7.50 and tax of 0.60.
         /// </summary>
@@ -293,8 +293,8 @@ namespace InvoiceGenerator
             rowno = 0;
             tax = 0;
             subtotal = 0;
-            rowns = new System.Collections.ArrayList();
-            rowns.Clear();
+            rowIds = new System.Collections.ArrayList();
+            rowIds.Clear();
             Data.DataDataContext db = new Data.DataDataContext();
             var dbCollist = (from cl in db.PR_InvoiceRow_SelectByInvoicePK(newID)
                              select cl).ToList();
@@ -303,12 +303,12 @@ namespace InvoiceGenerator
             {
                 Data.DataDataContext db1 = new Data.DataDataContext();
                 var dbCol = db1.PR_InvoiceRow_SelectByPK(dbRow.Id).FirstOrDefault();
-                object[] rows = c.Cast<object[]>().First(part => (int)part[0] == dbCol.InventoryId.Value);
+                object[] rows = inventory.Cast<object[]>().First(part => (int)part[0] == dbCol.InventoryId.Value);
                 // The price is rounded to two decimals as text and then parsed back, so line
                 // totals use the rounded price.
                 string itemPrice = ((float)rows[5]).ToString("#.##");
                 string description = rows[4].ToString();
-                rowns.Add(dbCol.Id);
+                rowIds.Add(dbCol.Id);
                 object[] item = rows;
                 string[] row = new string[] { (++rowno).ToString(), ((int)item[0]).ToString(), (string)item[1], description, dbCol.Quantity.Value.ToString(), itemPrice, (dbCol.Quantity.Value * double.Parse(itemPrice)).ToString("#.##") };
                 dvGrid.Rows.Add(row);
@@ -321,28 +321,29 @@ namespace InvoiceGenerator
 
         #region item add, edit, delete
         /// <summary>
-        /// Refills c with every inventory item and cbPartNo with its part number, in matching order.
+        /// Refills inventory with every inventory item and cbPartNo with its part number, in
+        /// matching order.
         /// </summary>
         private void PopulatePartNo()
         {
-            c.Clear();
+            inventory.Clear();
             cbPartNo.Items.Clear();
             Data.DataDataContext db = new Data.DataDataContext();
             var dbCol = db.PR_Inventory_SelectAll();
             foreach (var item in dbCol)
             {
-                c.Add(new object[] { item.Id, item.PartNo, item.Taxable, item.Taxrate, item.Description, item.SalePrice });
+                inventory.Add(new object[] { item.Id, item.PartNo, item.Taxable, item.Taxrate, item.Description, item.SalePrice });
                 cbPartNo.Items.Add(item.PartNo);
             }
         }
 
         /// <summary>
         /// Appends a row from the entry fields. A part must be selected, because index -1 throws
-        /// when reading c. Quantity must be a whole number and price must be numeric.
+        /// when reading inventory. Quantity must be a whole number and price must be numeric.
         /// </summary>
         private void AddItem()
         {
-            object[] item = (object[])c[cbPartNo.SelectedIndex];
+            object[] item = (object[])inventory[cbPartNo.SelectedIndex];
             string[] row = new string[] { (++rowno).ToString(), ((int)item[0]).ToString(), (string)item[1], tbDescription.Text, tbQuantity.Text, tbPrice.Text, (int.Parse(tbQuantity.Text) * double.Parse(tbPrice.Text)).ToString("#.##") };
             dvGrid.Rows.Add(row);
             tax += ((bool)item[2]) ? (float)item[3] / 100d * (int.Parse(tbQuantity.Text) * double.Parse(tbPrice.Text)) : 0;
@@ -358,7 +359,7 @@ namespace InvoiceGenerator
         /// </summary>
         private void EditItem(int rid)
         {
-            object[] item = (object[])c[cbPartNo.SelectedIndex];
+            object[] item = (object[])inventory[cbPartNo.SelectedIndex];
             double old = double.Parse(dvGrid.Rows[rid].Cells[6].Value.ToString());
             double newt = int.Parse(tbQuantity.Text) * double.Parse(tbPrice.Text);
             string[] row = new string[] { (string)dvGrid.Rows[rid].Cells[0].Value, ((int)item[0]).ToString(), (string)item[1], tbDescription.Text, tbQuantity.Text, tbPrice.Text, newt.ToString() };
@@ -376,7 +377,7 @@ namespace InvoiceGenerator
         /// </summary>
         private void DeleteItem(int rid)
         {
-            object[] item = (object[])c[cbPartNo.SelectedIndex];
+            object[] item = (object[])inventory[cbPartNo.SelectedIndex];
             double old = double.Parse(dvGrid.Rows[rid].Cells[6].Value.ToString());
             double newt = int.Parse(tbQuantity.Text) * double.Parse(tbPrice.Text);
             dvGrid.Rows.RemoveAt(rid);
@@ -413,12 +414,12 @@ namespace InvoiceGenerator
 
         }
 
-        private void btClear_Click(object sender, EventArgs e)
+        private void btClearAll_Click(object sender, EventArgs e)
         {
             Clear();
         }
 
-        private void CreateInvoiceForm_Load(object sender, EventArgs e)
+        private void DeleteInvoiceForm_Load(object sender, EventArgs e)
         {
             this.customerTableAdapter.Fill(this.invoiceappDataSet2.Customer);
             cbCustomerId.Text = "";
@@ -467,13 +468,14 @@ namespace InvoiceGenerator
         }
 
         /// <summary>
-        /// SelectedIndex indexes c because both lists are filled together in PopulatePartNo.
+        /// SelectedIndex indexes inventory because both lists are filled together in
+        /// PopulatePartNo.
         /// </summary>
         private void cbPartNo_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (cbPartNo.Text != "")
             {
-                object[] rows = (object[])c[cbPartNo.SelectedIndex];
+                object[] rows = (object[])inventory[cbPartNo.SelectedIndex];
                 cbPartNo.Text = rows[1].ToString();
                 tbPrice.Text = ((float)rows[5]).ToString("#.##");
                 tbDescription.Text = rows[4].ToString();
@@ -516,7 +518,7 @@ namespace InvoiceGenerator
                 DeleteItem(dvGrid.SelectedRows[0].Index);
         }
 
-        private void btClear_Click_1(object sender, EventArgs e)
+        private void btClear_Click(object sender, EventArgs e)
         {
             ClearItemEntry();
         }
@@ -588,7 +590,7 @@ namespace InvoiceGenerator
             this.cbInactive = new System.Windows.Forms.CheckBox();
             this.cbRemove = new System.Windows.Forms.CheckBox();
             this.btDelete = new System.Windows.Forms.Button();
-            this.tbClear = new System.Windows.Forms.Button();
+            this.btClearAll = new System.Windows.Forms.Button();
             this.lbSuccess = new System.Windows.Forms.Label();
             this.cbCustomerId = new System.Windows.Forms.ComboBox();
             this.customerBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -756,15 +758,15 @@ namespace InvoiceGenerator
             this.btDelete.UseVisualStyleBackColor = true;
             this.btDelete.Click += new System.EventHandler(this.btDelete_Click);
             // 
-            // tbClear
+            // btClearAll
             // 
-            this.tbClear.Location = new System.Drawing.Point(542, 564);
-            this.tbClear.Name = "tbClear";
-            this.tbClear.Size = new System.Drawing.Size(75, 23);
-            this.tbClear.TabIndex = 29;
-            this.tbClear.Text = "Clear";
-            this.tbClear.UseVisualStyleBackColor = true;
-            this.tbClear.Click += new System.EventHandler(this.btClear_Click);
+            this.btClearAll.Location = new System.Drawing.Point(542, 564);
+            this.btClearAll.Name = "btClearAll";
+            this.btClearAll.Size = new System.Drawing.Size(75, 23);
+            this.btClearAll.TabIndex = 29;
+            this.btClearAll.Text = "Clear";
+            this.btClearAll.UseVisualStyleBackColor = true;
+            this.btClearAll.Click += new System.EventHandler(this.btClearAll_Click);
             // 
             // lbSuccess
             // 
@@ -1118,7 +1120,7 @@ namespace InvoiceGenerator
             this.btClear.TabIndex = 69;
             this.btClear.Text = "Clear";
             this.btClear.UseVisualStyleBackColor = true;
-            this.btClear.Click += new System.EventHandler(this.btClear_Click_1);
+            this.btClear.Click += new System.EventHandler(this.btClear_Click);
             // 
             // btRetrieve
             // 
@@ -1173,7 +1175,7 @@ namespace InvoiceGenerator
             this.Controls.Add(this.fillByQToolStrip);
             this.Controls.Add(this.cbCustomerId);
             this.Controls.Add(this.lbSuccess);
-            this.Controls.Add(this.tbClear);
+            this.Controls.Add(this.btClearAll);
             this.Controls.Add(this.btDelete);
             this.Controls.Add(this.cbRemove);
             this.Controls.Add(this.cbInactive);
@@ -1190,7 +1192,7 @@ namespace InvoiceGenerator
             this.Controls.Add(this.label1);
             this.Name = "DeleteInvoiceForm";
             this.Text = "Create Invoice";
-            this.Load += new System.EventHandler(this.CreateInvoiceForm_Load);
+            this.Load += new System.EventHandler(this.DeleteInvoiceForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.customerBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceappDataSet2)).EndInit();
             this.fillByQToolStrip.ResumeLayout(false);

@@ -131,7 +131,7 @@ namespace InvoiceGenerator.Tests
             Start();
             int invoice = InsertInvoice(out _, out _);
             Retrieve(invoice);
-            Click("tbClear");
+            Click("btClearAll");
 
             foreach (var box in new[] { "tbInvoiceId", "tbName", "tbInvoiceNo", "tbInvoiceDate", "tbPostDate", "tbCustomerPO", "cbTerms", "tbComments", "tbTax", "tbFreightCharge", "tbDownPayment", "tbInvoiceTotal" })
                 Assert.Equal("", Text(box));
