@@ -159,7 +159,7 @@ namespace InvoiceGenerator
             string dateFormat = "MM/dd/yyyy";
             tbInvoiceDate.Text = dbCol.InvoiceDate.Value.ToString(dateFormat);
             tbInvoiceNo.Text = dbCol.InvoiceNo.Value.ToString();
-            cbTerms.Text = (dbCol.Terms).ToString();
+            cbTerms.Text = dbCol.Terms;
             // "#.##" drops trailing zeros and prints nothing for zero: 3.456 shows as "3.46", 12.5
             // as "12.5", 0 as "".
             tbTax.Text = dbCol.Tax.Value.ToString("#.##");
@@ -289,27 +289,24 @@ namespace InvoiceGenerator
         /// </summary>
         private void FetchRows()
         {
-            int? newID = _rid;
             rowno = 0;
             tax = 0;
             subtotal = 0;
             rowIds = new System.Collections.ArrayList();
-            rowIds.Clear();
             Data.DataDataContext db = new Data.DataDataContext();
-            var dbCollist = (from cl in db.PR_InvoiceRow_SelectByInvoicePK(newID)
+            var dbCollist = (from cl in db.PR_InvoiceRow_SelectByInvoicePK(_rid)
                              select cl).ToList();
             rowcount = 0;
             foreach (var dbRow in dbCollist)
             {
                 Data.DataDataContext db1 = new Data.DataDataContext();
                 var dbCol = db1.PR_InvoiceRow_SelectByPK(dbRow.Id).FirstOrDefault();
-                object[] rows = inventory.Cast<object[]>().First(part => (int)part[0] == dbCol.InventoryId.Value);
+                object[] item = inventory.Cast<object[]>().First(part => (int)part[0] == dbCol.InventoryId.Value);
                 // The price is rounded to two decimals as text and then parsed back, so line
                 // totals use the rounded price.
-                string itemPrice = ((float)rows[5]).ToString("#.##");
-                string description = rows[4].ToString();
+                string itemPrice = ((float)item[5]).ToString("#.##");
+                string description = item[4].ToString();
                 rowIds.Add(dbCol.Id);
-                object[] item = rows;
                 string[] row = new string[] { (++rowno).ToString(), ((int)item[0]).ToString(), (string)item[1], description, dbCol.Quantity.Value.ToString(), itemPrice, (dbCol.Quantity.Value * double.Parse(itemPrice)).ToString("#.##") };
                 dvGrid.Rows.Add(row);
                 tax += ((bool)item[2]) ? (float)item[3] / 100d * (dbCol.Quantity.Value * double.Parse(itemPrice)) : 0;
@@ -460,11 +457,10 @@ namespace InvoiceGenerator
         {
             var db2 = new Data.DataDataContext();
             var dbCol2 = db2.PR_Profile_SelectByPK(1).FirstOrDefault();
-            int newno;
-            newno = (int)dbCol2.InvoiceNo;
+            int newno = (int)dbCol2.InvoiceNo;
             tbInvoiceNo.Text = newno.ToString();
             Data.DataDataContext db = new Data.DataDataContext();
-            db.PR_Profile_UpdateByPK(1, dbCol2.PostDate, dbCol2.Name, dbCol2.Address, dbCol2.City, dbCol2.State, dbCol2.ZipCode, dbCol2.Email, dbCol2.Website, (dbCol2.InvoiceNo == null ? (int?)null : dbCol2.InvoiceNo + 1), dbCol2.Inactive, dbCol2.IsDeleted);
+            db.PR_Profile_UpdateByPK(1, dbCol2.PostDate, dbCol2.Name, dbCol2.Address, dbCol2.City, dbCol2.State, dbCol2.ZipCode, dbCol2.Email, dbCol2.Website, dbCol2.InvoiceNo + 1, dbCol2.Inactive, dbCol2.IsDeleted);
         }
 
         /// <summary>
