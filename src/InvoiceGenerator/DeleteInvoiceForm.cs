@@ -471,10 +471,10 @@ namespace InvoiceGenerator
         {
             if (cbPartNo.Text != "")
             {
-                object[] rows = (object[])inventory[cbPartNo.SelectedIndex];
-                cbPartNo.Text = rows[1].ToString();
-                tbPrice.Text = ((float)rows[5]).ToString("#.##");
-                tbDescription.Text = rows[4].ToString();
+                object[] item = (object[])inventory[cbPartNo.SelectedIndex];
+                cbPartNo.Text = item[1].ToString();
+                tbPrice.Text = ((float)item[5]).ToString("#.##");
+                tbDescription.Text = item[4].ToString();
             }
         }
 
