@@ -80,11 +80,6 @@ namespace InvoiceGenerator
         /// </summary>
         public System.Collections.ArrayList inventory = new System.Collections.ArrayList();
         #region global param
-        /// <summary>
-        /// Database ids of the invoice rows loaded by FetchRows; null until an invoice has been
-        /// fetched.
-        /// </summary>
-        private System.Collections.ArrayList rowIds;
         private int invoiceid;
         private int rowno;
         private double tax;
@@ -292,7 +287,6 @@ namespace InvoiceGenerator
             rowno = 0;
             tax = 0;
             subtotal = 0;
-            rowIds = new System.Collections.ArrayList();
             Data.DataDataContext db = new Data.DataDataContext();
             var dbCollist = (from cl in db.PR_InvoiceRow_SelectByInvoicePK(_rid)
                              select cl).ToList();
@@ -306,7 +300,6 @@ namespace InvoiceGenerator
                 // totals use the rounded price.
                 string itemPrice = ((float)item[5]).ToString("#.##");
                 string description = item[4].ToString();
-                rowIds.Add(dbCol.Id);
                 string[] row = new string[] { (++rowno).ToString(), ((int)item[0]).ToString(), (string)item[1], description, dbCol.Quantity.Value.ToString(), itemPrice, (dbCol.Quantity.Value * double.Parse(itemPrice)).ToString("#.##") };
                 dvGrid.Rows.Add(row);
                 tax += ((bool)item[2]) ? (float)item[3] / 100d * (dbCol.Quantity.Value * double.Parse(itemPrice)) : 0;
